@@ -25,6 +25,20 @@ namespace ConsoleApplication1.My {
     }
     
     /// <summary>
+    /// My.Application
+    ///</summary>
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "11.0.0.0")]
+    internal class MyApplication : Microsoft.VisualBasic.ApplicationServices.ConsoleApplicationBase {
+        
+        [DebuggerHidden()]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public MyApplication() : 
+                base() {
+        }
+    }
+    
+    /// <summary>
     /// Module holding all of the My members that do not belong to a specific namespace, do not have a Friend partner in a related Namespace class and are not ambiguous with both a property and a method.
     ///</summary>
     [StandardModuleAttribute()]
