@@ -65,6 +65,7 @@ namespace ConsoleApplication1 {
             foreach (string line in lines) {
                 words = Strings.Split(Strings.Trim(line), " ", -1, CompareMethod.Binary);
                 if (((string.Compare(words[0], "end", true) == 0) 
+                            && (words.Length >= 2) 
                             && (string.Compare(words[1], "enum", true) == 0))) {
                     inside = false;
                     enumName = string.Empty;
@@ -86,7 +87,8 @@ namespace ConsoleApplication1 {
                             }
                         }
                         else {
-                            if ((string.Compare(words[0], "enum", true) == 0)) {
+                            if (((string.Compare(words[0], "enum", true) == 0) 
+                                        && (words.Length >= 2))) {
                                 enumName = words[1];
                                 inside = true;
                             }
@@ -103,6 +105,7 @@ namespace ConsoleApplication1 {
             foreach (string line in lines) {
                 words = Strings.Split(Strings.Trim(line), " ", -1, CompareMethod.Binary);
                 if (((string.Compare(words[0], "end", true) == 0) 
+                            && (words.Length >= 2) 
                             && (string.Compare(words[1], "enum", true) == 0))) {
                     inside = false;
                     enumName = string.Empty;
@@ -134,7 +137,8 @@ namespace ConsoleApplication1 {
                             sb.AppendLine("=");
                         }
                         else {
-                            if ((string.Compare(words[0], "enum", true) == 0)) {
+                            if (((string.Compare(words[0], "enum", true) == 0) 
+                                        && (words.Length >= 2))) {
                                 enumName = words[1];
                                 inside = true;
                             }

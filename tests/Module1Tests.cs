@@ -47,8 +47,9 @@ namespace ConsoleApplication1.Tests {
         [Fact]
         public void GetDefsListsOnlyDeclarationsAlignedPastTheLongestName() {
             // "x  as" has an empty second word and "y as" has no type: neither is a declaration.
+            // A bare "End" or "Enum" neither ends nor starts an enum.
             // The enum member is the longest name, so it sets the width.
-            string input = "Type T\r\n  ab as Long\r\n  x  as Long\r\n  y as\r\nEnd Type\r\nEnum Shade\r\n  Crimson\r\nEnd Enum";
+            string input = "Type T\r\n  ab as Long\r\n  x  as Long\r\n  y as\r\nEnd Type\r\nEnd\r\nEnum\r\nEnum Shade\r\n  Crimson\r\nEnd Enum";
             Assert.Equal(NL + "'  params.ab       =" + NL + "'  %Shade.Crimson" + NL + NL, Module1.GetDefs(input));
             Assert.Equal(NL, Module1.GetDefs(string.Empty));
         }
