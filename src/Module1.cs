@@ -1,6 +1,5 @@
 namespace ConsoleApplication1 {
     using System;
-    using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.Text;
     using Microsoft.VisualBasic;
@@ -20,26 +19,23 @@ namespace ConsoleApplication1 {
             
             // Only *.inc files directly in the current folder are processed, not subfolders.
             filenames = ConsoleApplication1.My.MyProject.Computer.FileSystem.GetFiles(".", Microsoft.VisualBasic.FileIO.SearchOption.SearchTopLevelOnly, Strings.Split("*.inc", ",", -1, CompareMethod.Binary));
-            using (IEnumerator<string> enumVar = filenames.GetEnumerator()) {
-                while (enumVar.MoveNext()) {
-                    string filename = enumVar.Current;
-                    orig = ConsoleApplication1.My.MyProject.Computer.FileSystem.ReadAllText(filename);
-                    
-                    // replace tab with 2 spaces
-                    orig = Strings.Replace(orig, "\t", "  ", 1, -1, CompareMethod.Binary);
+            foreach (string filename in filenames) {
+                orig = ConsoleApplication1.My.MyProject.Computer.FileSystem.ReadAllText(filename);
+                
+                // replace tab with 2 spaces
+                orig = Strings.Replace(orig, "\t", "  ", 1, -1, CompareMethod.Binary);
 
-                    // strip existing comments
-                    temp = Module1.StripComments(orig);
+                // strip existing comments
+                temp = Module1.StripComments(orig);
 
-                    // get new defs
-                    defs = Module1.GetDefs(orig);
+                // get new defs
+                defs = Module1.GetDefs(orig);
 
-                    // ovewrite with new file
-                    final = (temp + defs);
-                    // ASCII encoding turns any non-ASCII character into '?'. The false argument
-                    // replaces the file instead of appending to it.
-                    ConsoleApplication1.My.MyProject.Computer.FileSystem.WriteAllText(filename, final, false, Encoding.ASCII);
-                }
+                // ovewrite with new file
+                final = (temp + defs);
+                // ASCII encoding turns any non-ASCII character into '?'. The false argument
+                // replaces the file instead of appending to it.
+                ConsoleApplication1.My.MyProject.Computer.FileSystem.WriteAllText(filename, final, false, Encoding.ASCII);
             }
         }
         
