@@ -114,7 +114,7 @@ namespace ConsoleApplication1 {
                             sb.AppendLine();
                         }
                         else {
-                            sb.Append("\'  %");
+                            sb.Append("'  %");
                             sb.Append(enumName);
                             sb.Append(".");
                             sb.AppendLine(words[0]);
@@ -123,7 +123,7 @@ namespace ConsoleApplication1 {
                     else {
                         if (((words.Length >= 3) 
                                     && (string.Compare(words[1], "as", true) == 0))) {
-                            sb.Append("\'  params.");
+                            sb.Append("'  params.");
                             sb.Append(words[0]);
                             // Padding is at most 23 spaces, so names more than 21 characters
                             // shorter than dif lose alignment. Example: longest name "count" (5)
